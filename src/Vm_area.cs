@@ -1,0 +1,8 @@
+using GalaSoft.MvvmLight;
+
+namespace Zenvavan.TalvaVel.Tools.Area.ViewModel
+{
+    public class Vm_area : ViewModelBase
+    {
+    }
+}
